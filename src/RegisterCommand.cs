@@ -26,6 +26,6 @@ public class RegisterCommand : ICommand
         // The order number is the serial minus its last three characters, e.g. serial "1234567890"
         // gives order "1234567", so a serial shorter than three characters throws here.
         _orderNo = _serialNo.Substring(0, _serialNo.Length - 3);
-        Process.Start("https://www.warranty-vendor.example/register/" + _orderNo + "/" + _serialNo + "/");
+        Process.Start(new ProcessStartInfo("https://www.warranty-vendor.example/register/" + _orderNo + "/" + _serialNo + "/") { UseShellExecute = true });
     }
 }
