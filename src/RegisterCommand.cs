@@ -20,11 +20,11 @@ public class RegisterCommand : ICommand
     {
         _serialNo = RegisterViewModel.SerialNo;
 
-        if (string.IsNullOrEmpty(_serialNo))
+        if (string.IsNullOrEmpty(_serialNo) || _serialNo.Length < 3)
             return;
 
         // The order number is the serial minus its last three characters, e.g. serial "1234567890"
-        // gives order "1234567", so a serial shorter than three characters throws here.
+        // gives order "1234567"; a shorter serial has none and opens nothing.
         _orderNo = _serialNo.Substring(0, _serialNo.Length - 3);
         Process.Start(new ProcessStartInfo("https://www.warranty-vendor.example/register/" + _orderNo + "/" + _serialNo + "/") { UseShellExecute = true });
     }

@@ -48,6 +48,8 @@ public class ViewModelTests
 
         RegisterViewModel.SerialNo = "";
         new RegisterCommand().Execute(null);
+        RegisterViewModel.SerialNo = "12";
+        new RegisterCommand().Execute(null);
         RegisterViewModel.SerialNo = "1234567890";
         new RegisterCommand().Execute(null);
 
